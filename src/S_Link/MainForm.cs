@@ -1,6 +1,5 @@
 namespace S_Link
 {
-    using ACSLib;
     using System;
     using System.ComponentModel;
     using System.Drawing;

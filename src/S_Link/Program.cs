@@ -66,10 +66,8 @@ namespace S_Link
                         MessageBoxOptions.DefaultDesktopOnly);
                 }
             }
-            else
-            {
-                f.FindUSBFunctions();
-            }
+            // Found: Connect is enabled. Not found: the MessageBox2 box stays up while polling.
+            f.FindUSBFunctions();
 
             
             // Switching TopMost on and off, with messages pumped in between, brings the form to
