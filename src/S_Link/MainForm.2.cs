@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using SydazoCiu2Function;
 using Microsoft.Win32;
-using S_Linkuse;
-using CY_USBTOUART = CY.USBTOUART;
 
 namespace S_Link
 {
@@ -16,6 +13,42 @@ namespace S_Link
         private int SpeedCounter = 1;  //main
         private int TravelAjustR = 128; //main
         private int TravelAjustL = 128; //main
+        private int NeutralOffsetCounter;
+        private int DeathBandCounter;
+        private int DumperCounter;
+        private USBSerial.ComPorts SydazoCiu2;
+        private USBClassLibrary.USBClass USBPort;
+        private FileClass _filedata;
+        private Button[] FormButtons;
+        private Button[] ResetButtons;
+        private Button[] CommandButtons;
+        /// <summary>
+        /// ChForm が選んだチャンネル、取り消しなら -1
+        /// </summary>
+        public int _ch;
+        /// <summary>
+        /// SettingsForm が設定する表示オプション
+        /// </summary>
+        public bool _NoViewSbus2Ch;
+        public bool _NoSaveViewData;
+        private bool _RadioButtonDouble;
+        private bool USBDeviceConnected;
+        private bool USBDeviceName;
+        private bool CommPortOpen;
+        private bool ConnectServo;
+        private bool LoadServoData;
+        private bool TrackBarReEntry;
+        private bool FormLoadFlag;
+        private string AppTitle;
+        private string keybackup;
+        private System.Drawing.Color TextBackColor;
+        private uint _SendPositon;
+        public enum STATUS_METHOD { ON, OFF }
+        private STATUS_METHOD AutoLoadServoData;
+        /// <summary>
+        /// KeyPressFunction refuses a digit once Text.Length exceeds the value: 3 and 5 digits.
+        /// </summary>
+        private enum maxcol { maxcolumt3 = 2, maxcolumt5 = 4 }
         #region メインフォーム
         public MainForm()
         {
@@ -23,6 +56,9 @@ namespace S_Link
             // the controls are built.
             SetLanguage();
             InitializeComponent();
+            USBPort = new USBClassLibrary.USBClass();
+            USBPort.USBDeviceAttached += USBPort_USBDeviceAttached;
+            USBPort.USBDeviceRemoved += USBPort_USBDeviceRemoved;
 
             AppTitle = "S-Link " + ApplicationVersion();
             this.Text = AppTitle;
