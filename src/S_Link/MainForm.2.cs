@@ -642,7 +642,7 @@ namespace S_Link
             }
             else
             {
-                NeutralOffset = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
+                NeutralOffset = (sbyte)SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
             }
             RsSendParameter(SEND_PARAMETER.NeutralOffset);
         }
@@ -1030,7 +1030,7 @@ namespace S_Link
             // 0.625, centred on 1024: 1520 gives 1520/0.3125 = 4864, then 0/2 + 1024 = 1024. 920
             // gives 64 and 2120 gives 1984. The value is sent only when it differs from the last
             // one in _SendPositon.
-            uint data = ((uint)((((double)ServoUpDown.Value / 0.3125) - 4864) / 2) + 1024);
+            uint data = (uint)((int)((((double)ServoUpDown.Value / 0.3125) - 4864) / 2) + 1024);
             if (_SendPositon != data)
                 RSSendPosition(data);
         }
@@ -1074,16 +1074,16 @@ namespace S_Link
             {
                 aGauge1.Value = (float)(-((ServoTrackBar.Value / 10 / (100 / ((TravelAjustR * 0.390625) + 50))) - (NeutralOffsetCounter * 0.25)));
             }
-            // Same pulse-to-word mapping as on mouse-up (1520 sends 1024). The cast to uint is
-            // applied before 1024 is added.
-            RSSendPosition((uint)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024);
+            // Same pulse-to-word mapping as on mouse-up (1520 sends 1024). The offset is cast
+            // through int, so below 1520 it stays negative before 1024 is added.
+            RSSendPosition((uint)((int)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024));
             TrackBarReEntry = false;
         }
 
         private void SendNowPosition()
         {
             double updownvalue = (double)ServoUpDown.Value;
-            RSSendPosition((uint)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024);
+            RSSendPosition((uint)((int)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024));
         }
         #endregion
 
@@ -1249,6 +1249,7 @@ namespace S_Link
         #region Formイベント　クローズイベント
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            Properties.Settings.Default.MainPosition = DesktopLocation;
             // Settings are saved on close unless _NoSaveViewData is set.
             if (_NoSaveViewData != true)
             {
@@ -1404,7 +1405,7 @@ namespace S_Link
         {
             if (SmothOn.Checked)
             {
-                Properties.Settings.Default.Smoth = 0;
+                Properties.Settings.Default.Smoth = 1;
             }
             if (_RadioButtonDouble)
             {
@@ -1418,7 +1419,7 @@ namespace S_Link
         {
             if (SmothOff.Checked)
             {
-                Properties.Settings.Default.Smoth = 1;
+                Properties.Settings.Default.Smoth = 0;
             }
             if (_RadioButtonDouble)
             {

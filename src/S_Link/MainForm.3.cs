@@ -502,10 +502,10 @@ namespace S_Link
             Streacher = SydazoCiu2._SydazoReadBufferTank._ReadBuffer.st;
             Booster = SydazoCiu2._SydazoReadBufferTank._ReadBuffer.bt;
             DumppingGain = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dp;
-            NeutralOffset = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
+            NeutralOffset = (sbyte)SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
             TravelAjustLeft = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._tr1;
             TravelAjustRight = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._tr2;
-            NeutralOffset = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
+            NeutralOffset = (sbyte)SydazoCiu2._SydazoReadBufferTank._ReadBuffer._offset;
 
             if (SydazoCiu2._SydazoReadBufferTank._ReadBuffer.reverse > 0)
             {
