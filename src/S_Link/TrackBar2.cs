@@ -21,10 +21,11 @@ namespace S_Link
                 if (this.Value < this.Maximum) this.Value += 1;
             }
 
-            HandledMouseEventArgs hme = (HandledMouseEventArgs)e;     // MouseEvent -> HandledMouseEvent
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;     // MouseEvent -> HandledMouseEvent
 
-            // Marked handled so the base TrackBar does not also scroll by its own step.
-            hme.Handled = true;
+            // Marked handled so the base TrackBar does not also scroll by its own step. Mono
+            // passes a plain MouseEventArgs and does not scroll the base TrackBar itself.
+            if (hme != null) hme.Handled = true;
         }
 
 
