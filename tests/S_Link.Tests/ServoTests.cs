@@ -1,0 +1,221 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MyCtrls.Leds;
+using S_Link.Properties;
+using Xunit;
+
+namespace S_Link.Tests
+{
+    /// <summary>
+    /// The servo jobs, run through the main window against the servo stand-in.
+    /// </summary>
+    public class ServoTests
+    {
+        static MainForm Connect(Action<Settings> setup = null)
+        {
+            var form = Ui.NewMainForm(setup);
+            form.FindUSBFunctions();
+            Assert.True(Ui.Get<Button>(form, "CommandButton1").Enabled);
+            Assert.Empty(Click(form, "CommandButton1"));
+            return form;
+        }
+
+        static System.Collections.Generic.List<string> Click(MainForm form, string button, DialogResult answer = DialogResult.OK)
+        {
+            return Ui.Answer(() => Ui.Get<Button>(form, button).PerformClick(), answer);
+        }
+
+        static void Wheel(MainForm form, string knob, int steps)
+        {
+            Ui.Call(Ui.Get<Control>(form, knob), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120 * steps));
+        }
+
+        static string Text(MainForm form, string box)
+        {
+            return Ui.Get<TextBox>(form, box).Text;
+        }
+
+        [Fact]
+        public void ConnectReadsTheServoAndDisconnectGreysTheButtons()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                Assert.Equal(LBLed.LedState.On, Ui.Get<LBLed>(form, "ServoLed").State);
+                Assert.Equal(LBLed.LedState.On, Ui.Get<LBLed>(form, "Sbus2Led").State);
+                Assert.Equal("Serial 0012", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel2").Text);
+                Assert.Equal("021", Text(form, "ServoTypetextBox"));
+                Assert.Equal("12345", Text(form, "equidtextbox"));
+                Assert.True(Ui.Get<Button>(form, "CommandButton5").Enabled);
+                Assert.True(link.Printed("dummy") && link.Printed("read any") && link.Printed("register 0x00"));
+
+                Click(form, "CommandButton2");
+                Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "ServoLed").State);
+                Assert.False(Ui.Get<Button>(form, "CommandButton5").Enabled);
+                Assert.True(Ui.Get<Button>(form, "CommandButton1").Enabled);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ConnectByIdFindsOnlyThatServoAndWithoutIdNeedsAnAnswer()
+        {
+            using (var link = new ServoLink("--type 21 --serial 12345 --version 9"))
+            {
+                var form = Ui.NewMainForm(s => { s.equidValue = true; s.type = 21; s.id = 999; });
+                form.FindUSBFunctions();
+                Assert.Contains(Resources.Err3001, Click(form, "CommandButton1").Single());
+                Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "ServoLed").State);
+                form.Close();
+
+                form = Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
+                Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "Sbus2Led").State);
+                Assert.Equal("Serial 0009", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel2").Text);
+                form.Close();
+
+                link.StopServo();
+                form = Ui.NewMainForm();
+                form.FindUSBFunctions();
+                Assert.Contains(Resources.Err3002, Click(form, "CommandButton1").Single());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void KnobsRadioButtonsAndResetButtonsSendWhatTheyShow()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                Assert.Contains("db 19 ", link.During(() => Wheel(form, "DeathBandknob", 3)));
+                Assert.Equal("0.30", Text(form, "DeathBandTextBox"));
+                Assert.Contains("set 0x80", link.During(() => Ui.Get<RadioButton>(form, "ServoReverseR").Checked = true));
+                Assert.Contains("alarm on", link.During(() => Ui.Get<RadioButton>(form, "AlarmActiveOn").Checked = true));
+                Assert.Contains("db 16 ", link.During(() => Click(form, "ResetButton2")));
+                Assert.Equal("0.25", Text(form, "DeathBandTextBox"));
+                Assert.Contains("st 9 bt 2", link.During(() => Wheel(form, "StretcherKnob", 2)));
+                Assert.Equal("1.5", Text(form, "StretcherTextBox"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void PositionControlsSendTheServoWord()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                var box = Ui.Get<NumericUpDown>(form, "ServoUpDown");
+                Assert.Contains("position 64 ", link.During(() => box.Value = 920));
+                Assert.Equal("100.00", Text(form, "ServoTextBox"));
+                Assert.Contains("position 1984 ", link.During(() => box.Value = 2120));
+                Assert.Contains("position 1024 ", link.During(() => Click(form, "SendPosButton3")));
+                Assert.Equal(0, Ui.Get<TrackBar>(form, "ServoTrackBar").Value);
+                Assert.Contains("position 1023 ", link.During(() => Ui.Call(Ui.Get<TrackBar>(form, "ServoTrackBar"),
+                    "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120))));
+                Assert.Equal(1519, box.Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void WriteStoresInTheServoAndFactoryDefaultsNeedTheIdCheck()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                Wheel(form, "DumperKnob", 6);
+                Assert.Contains(Resources.Message1002, Click(form, "CommandButton5").Single());
+                Assert.True(link.Printed("write memory db 16 st 7 bt 2 md 0xff dp 150"));
+                Assert.Contains(Resources.Err3005, Click(form, "CommandButton3").Single());
+                form.Close();
+
+                form = Connect();
+                Assert.Equal("150", Text(form, "DumpertextBox"));
+                form.Close();
+
+                form = Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
+                var boxes = Click(form, "CommandButton3");
+                Assert.Contains(Resources.Message1001, boxes[0]);
+                Assert.Contains(Resources.Message1009, boxes[1]);
+                Assert.True(link.Printed("default:"));
+                Assert.Equal("144", Text(form, "DumpertextBox"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ChannelChangeIsSentAndVerified()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                int roots = 0;
+                var boxes = Ui.Answer(() => Ui.Get<Button>(form, "CommandButton4").PerformClick(), box =>
+                {
+                    var dialog = box as ChForm;
+                    if (dialog == null) return DialogResult.OK;
+                    roots = Ui.Get<TreeView>(dialog, "ChtreeView").Nodes.Count;
+                    Ui.Get<ComboBox>(dialog, "ChComboBox").Text = "05";
+                    Ui.Get<Button>(dialog, "CommandButton1").PerformClick();
+                    return DialogResult.OK;
+                });
+                Assert.Equal(3, roots);
+                Assert.Contains(Resources.Message1008, boxes.Last());
+                Assert.True(link.Printed("channel CH5"));
+                Assert.Equal("05", Text(form, "ChtextBox"));
+
+                form._NoViewSbus2Ch = true;
+                Ui.Answer(() => Ui.Get<Button>(form, "CommandButton4").PerformClick(), box =>
+                {
+                    var dialog = box as ChForm;
+                    if (dialog != null) roots = Ui.Get<TreeView>(dialog, "ChtreeView").Nodes.Count;
+                    return DialogResult.Cancel;
+                });
+                Assert.Equal(1, roots);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ParameterFilesSaveAndOpen()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                string file = Path.GetFullPath("set.ftb");
+                Wheel(form, "SpeedKnob", 0);
+                Ui.Get<UIToolbox.CheckGroupBox>(form, "SpeedGroupBox").Checked = true;
+                Wheel(form, "SpeedKnob", 47);
+                Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "SaveAllMenuItem").PerformClick(), box => Pick(box, "set"));
+                Assert.Contains("SPEED = 48", File.ReadAllText(file));
+                Assert.EndsWith("set.ftb", form.Text);
+
+                Wheel(form, "SpeedKnob", -40);
+                Assert.Contains("speed 48 ", link.During(() => Ui.Answer(() =>
+                    Ui.Get<ToolStripMenuItem>(form, "OpenMenuItem").PerformClick(), box => Pick(box, file))));
+                Assert.Equal("0.25", Text(form, "SpeedtextBox"));
+
+                File.WriteAllText("bad.ftb", "#SYDAZO_PARAMETER\nSPEED = 3\n#END\n");
+                Assert.Contains(Resources.Err3011, Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "OpenMenuItem").PerformClick(),
+                    box => Pick(box, Path.GetFullPath("bad.ftb"))).Last());
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Answers a file dialog by typing the name and pressing its Open/Save button, any other
+        /// box with OK.
+        /// </summary>
+        static DialogResult Pick(Form box, string name)
+        {
+            var dialog = box.GetType().Name == "DialogForm" ? Ui.Get<FileDialog>(box, "owner") : null;
+            if (dialog == null) return DialogResult.OK;
+            Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = name;
+            Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            return box.DialogResult;
+        }
+    }
+}
