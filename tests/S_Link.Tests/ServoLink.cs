@@ -11,6 +11,7 @@ namespace S_Link.Tests
     /// <summary>
     /// The servo stand-in on a socat pseudo-terminal pair, one end linked as COM5 in a fresh
     /// working directory, where the program looks for the adapter. Lines holds what it printed.
+    /// With no servo arguments only the wire is made, and servo.pty is left to the test.
     /// </summary>
     sealed class ServoLink : IDisposable
     {
@@ -24,7 +25,8 @@ namespace S_Link.Tests
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=COM5 pty,raw,echo=0,link=servo.pty") { UseShellExecute = false });
             Until(() => Directory.GetFileSystemEntries(".").Length == 2);
-            string sim = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/ServoSim/bin/Release/net48/ServoSim.exe");
+            if (servoArgs == null) return;
+            string sim = Path.Combine(Path.GetDirectoryName(typeof(ServoLink).Assembly.Location), "../../../../../stubs/ServoSim/bin/Release/net48/ServoSim.exe");
             servo = Process.Start(new ProcessStartInfo("mono", "\"" + sim + "\" servo.pty " + servoArgs)
             { UseShellExecute = false, RedirectStandardOutput = true });
             servo.OutputDataReceived += (s, e) => { if (e.Data != null) lock (Lines) Lines.Add(e.Data); };
@@ -74,7 +76,7 @@ namespace S_Link.Tests
 
         public void Dispose()
         {
-            foreach (Process p in new[] { servo, socat })
+            foreach (Process p in new[] { servo, socat }.Where(p => p != null))
             {
                 if (!p.HasExited) p.Kill();
                 p.WaitForExit();

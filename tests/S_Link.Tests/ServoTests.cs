@@ -147,6 +147,24 @@ namespace S_Link.Tests
         }
 
         [Fact]
+        public void NegativeNeutralOffsetReadsBackSigned()
+        {
+            using (var link = new ServoLink())
+            {
+                var form = Connect();
+                Wheel(form, "NeutralKnob", -10);
+                Assert.Equal("-2.50", Text(form, "NeutralTextBox"));
+                Click(form, "CommandButton5");
+                form.Close();
+
+                form = Connect();
+                Assert.Equal("-2.50", Text(form, "NeutralTextBox"));
+                Assert.Contains("offset -10 ", link.Lines[link.Lines.Count - 2]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ChannelChangeIsSentAndVerified()
         {
             using (var link = new ServoLink())
@@ -189,7 +207,7 @@ namespace S_Link.Tests
                 Wheel(form, "SpeedKnob", 0);
                 Ui.Get<UIToolbox.CheckGroupBox>(form, "SpeedGroupBox").Checked = true;
                 Wheel(form, "SpeedKnob", 47);
-                Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "SaveAllMenuItem").PerformClick(), box => Pick(box, "set"));
+                Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "SaveAllMenuItem").PerformClick(), box => Pick(box, Path.GetFullPath("set")));
                 Assert.Contains("SPEED = 48", File.ReadAllText(file));
                 Assert.EndsWith("set.ftb", form.Text);
 
