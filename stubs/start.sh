@@ -15,14 +15,20 @@ SHIM=${SHIM:-$OUT/libioctlshim.so}
 [ -f "$SHIM" ] || SHIM=$ROOT/stubs/bin/Release/net48/libioctlshim.so
 
 cd "$OUT"
-rm -f "COM$COM" servo.pty
-socat pty,raw,echo=0,link="COM$COM" pty,raw,echo=0,link=servo.pty &
-SOCAT_PID=$!
-trap 'kill $SIM_PID $SOCAT_PID 2>/dev/null; rm -f "COM$COM" servo.pty' EXIT
-trap 'exit 130' INT TERM
-for i in $(seq 50); do [ -e servo.pty ] && [ -e "COM$COM" ] && break; sleep 0.1; done
-mono "$SIM" servo.pty --type "${SERVO_TYPE:-21}" --serial "${SERVO_SERIAL:-12345}" \
-    --version "${SERVO_VERSION:-18}" --ch "${SERVO_CH:-0}" &
-SIM_PID=$!
+# A second start while one runs leaves the running one's stand-in alone.
+if [ ! -e "COM$COM" ]; then
+    rm -f "COM$COM" servo.pty
+    socat pty,raw,echo=0,link="COM$COM" pty,raw,echo=0,link=servo.pty &
+    SOCAT_PID=$!
+    trap 'kill $SIM_PID $SOCAT_PID 2>/dev/null; rm -f "COM$COM" servo.pty' EXIT
+    trap 'exit 130' INT TERM
+    for i in $(seq 50); do [ -e servo.pty ] && [ -e "COM$COM" ] && break; sleep 0.1; done
+    mono "$SIM" servo.pty --type "${SERVO_TYPE:-21}" --serial "${SERVO_SERIAL:-12345}" \
+        --version "${SERVO_VERSION:-18}" --ch "${SERVO_CH:-0}" &
+    SIM_PID=$!
+fi
 
-LD_PRELOAD=$SHIM MONO_HELP_VIEWER=xchm mono S_Link.exe "$@"
+# Mono names another running program after its runtime's file, so S_Link runs through a copy of
+# the runtime named S_Link, and the single-copy check finds an S_Link that already runs.
+[ -x S_Link ] || cp "$(readlink -f "$(command -v mono)")" S_Link
+LD_PRELOAD=$SHIM MONO_HELP_VIEWER=xchm ./S_Link S_Link.exe "$@"
