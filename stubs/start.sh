@@ -32,3 +32,5 @@ fi
 # the runtime named S_Link, and the single-copy check finds an S_Link that already runs.
 [ -x S_Link ] || cp "$(readlink -f "$(command -v mono)")" S_Link
 LD_PRELOAD=$SHIM MONO_HELP_VIEWER=xchm ./S_Link S_Link.exe "$@"
+# A language change restarts S_Link through mono; the stand-in stays while that copy runs.
+while pgrep -f "$OUT/S_Link.exe" >/dev/null; do sleep 1; done
