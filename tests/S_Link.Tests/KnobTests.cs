@@ -9,34 +9,29 @@ namespace S_Link.Tests
     /// </summary>
     public class KnobTests
     {
-        static void Wheel(MainForm form, string knob, int steps)
-        {
-            Ui.Call(Ui.Get<Control>(form, knob), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120 * steps));
-        }
-
         [Fact]
         public void RotaryKnobsCountTurnsWithinTheirClampsAndTheGaugeEnds()
         {
             var form = Ui.NewMainForm();
             var deadBand = Ui.Get<TextBox>(form, "DeathBandTextBox");
             Ui.SetProperty(form, "DeathBand", 250);
-            Wheel(form, "DeathBandknob", 8);
+            Ui.Wheel(form, "DeathBandknob", 8);
             Assert.Equal("3.98", deadBand.Text);
             Assert.Equal(Color.LightCoral, deadBand.BackColor);
-            Wheel(form, "DeathBandknob", -3);
+            Ui.Wheel(form, "DeathBandknob", -3);
             Assert.Equal("3.94", deadBand.Text);
             Assert.Equal(Color.LightGoldenrodYellow, deadBand.BackColor);
 
-            Wheel(form, "SpeedKnob", -5);
+            Ui.Wheel(form, "SpeedKnob", -5);
             Assert.Equal("12.0", Ui.Get<TextBox>(form, "SpeedtextBox").Text);
 
             Ui.SetProperty(form, "TravelAjustLeft", 255);
             Ui.SetProperty(form, "NeutralOffset", -40);
-            Wheel(form, "NeutralKnob", -5);
+            Ui.Wheel(form, "NeutralKnob", -5);
             Assert.Equal("-11.25", Ui.Get<TextBox>(form, "NeutralTextBox").Text);
-            Wheel(form, "NeutralKnob", -1);
+            Ui.Wheel(form, "NeutralKnob", -1);
             Assert.Equal("-11.25", Ui.Get<TextBox>(form, "NeutralTextBox").Text);
-            Wheel(form, "NeutralKnob", 1);
+            Ui.Wheel(form, "NeutralKnob", 1);
             Assert.Equal("-11.00", Ui.Get<TextBox>(form, "NeutralTextBox").Text);
             form.Close();
         }
@@ -46,14 +41,12 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Ui.NewMainForm();
-                form.FindUSBFunctions();
-                Ui.Answer(() => Ui.Get<Button>(form, "CommandButton1").PerformClick());
+                var form = Ui.Connect();
                 Assert.Equal("", link.During(() => Ui.SetProperty(form, "DeathBand", 40)));
                 Assert.Equal("0.63", Ui.Get<TextBox>(form, "DeathBandTextBox").Text);
                 Assert.Equal("", link.During(() => Ui.SetProperty(form, "Streacher", 12)));
                 Assert.Equal("3.0", Ui.Get<TextBox>(form, "StretcherTextBox").Text);
-                Assert.Contains("db 41 ", link.During(() => Wheel(form, "DeathBandknob", 1)));
+                Assert.Contains("db 41 ", link.During(() => Ui.Wheel(form, "DeathBandknob", 1)));
                 form.Close();
             }
         }

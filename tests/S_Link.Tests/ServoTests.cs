@@ -13,23 +13,9 @@ namespace S_Link.Tests
     /// </summary>
     public class ServoTests
     {
-        static MainForm Connect(Action<Settings> setup = null)
-        {
-            var form = Ui.NewMainForm(setup);
-            form.FindUSBFunctions();
-            Assert.True(Ui.Get<Button>(form, "CommandButton1").Enabled);
-            Assert.Empty(Click(form, "CommandButton1"));
-            return form;
-        }
-
         static System.Collections.Generic.List<string> Click(MainForm form, string button, DialogResult answer = DialogResult.OK)
         {
             return Ui.Answer(() => Ui.Get<Button>(form, button).PerformClick(), answer);
-        }
-
-        static void Wheel(MainForm form, string knob, int steps)
-        {
-            Ui.Call(Ui.Get<Control>(form, knob), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120 * steps));
         }
 
         static string Text(MainForm form, string box)
@@ -42,7 +28,7 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
+                var form = Ui.Connect();
                 Assert.Equal(LBLed.LedState.On, Ui.Get<LBLed>(form, "ServoLed").State);
                 Assert.Equal(LBLed.LedState.On, Ui.Get<LBLed>(form, "Sbus2Led").State);
                 Assert.Equal("Serial 0012", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel2").Text);
@@ -70,7 +56,7 @@ namespace S_Link.Tests
                 Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "ServoLed").State);
                 form.Close();
 
-                form = Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
+                form = Ui.Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
                 Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "Sbus2Led").State);
                 Assert.Equal("Serial 0009", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabel2").Text);
                 form.Close();
@@ -88,14 +74,14 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
-                Assert.Contains("db 19 ", link.During(() => Wheel(form, "DeathBandknob", 3)));
+                var form = Ui.Connect();
+                Assert.Contains("db 19 ", link.During(() => Ui.Wheel(form, "DeathBandknob", 3)));
                 Assert.Equal("0.30", Text(form, "DeathBandTextBox"));
                 Assert.Contains("set 0x80", link.During(() => Ui.Get<RadioButton>(form, "ServoReverseR").Checked = true));
                 Assert.Contains("alarm on", link.During(() => Ui.Get<RadioButton>(form, "AlarmActiveOn").Checked = true));
                 Assert.Contains("db 16 ", link.During(() => Click(form, "ResetButton2")));
                 Assert.Equal("0.25", Text(form, "DeathBandTextBox"));
-                Assert.Contains("st 9 bt 2", link.During(() => Wheel(form, "StretcherKnob", 2)));
+                Assert.Contains("st 9 bt 2", link.During(() => Ui.Wheel(form, "StretcherKnob", 2)));
                 Assert.Equal("1.5", Text(form, "StretcherTextBox"));
                 form.Close();
             }
@@ -106,15 +92,14 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
+                var form = Ui.Connect();
                 var box = Ui.Get<NumericUpDown>(form, "ServoUpDown");
                 Assert.Contains("position 64 ", link.During(() => box.Value = 920));
                 Assert.Equal("100.00", Text(form, "ServoTextBox"));
                 Assert.Contains("position 1984 ", link.During(() => box.Value = 2120));
                 Assert.Contains("position 1024 ", link.During(() => Click(form, "SendPosButton3")));
                 Assert.Equal(0, Ui.Get<TrackBar>(form, "ServoTrackBar").Value);
-                Assert.Contains("position 1023 ", link.During(() => Ui.Call(Ui.Get<TrackBar>(form, "ServoTrackBar"),
-                    "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120))));
+                Assert.Contains("position 1023 ", link.During(() => Ui.Wheel(form, "ServoTrackBar", -1)));
                 Assert.Equal(1519, box.Value);
                 form.Close();
             }
@@ -125,18 +110,18 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
-                Wheel(form, "DumperKnob", 6);
+                var form = Ui.Connect();
+                Ui.Wheel(form, "DumperKnob", 6);
                 Assert.Contains(Resources.Message1002, Click(form, "CommandButton5").Single());
                 Assert.True(link.Printed("write memory db 16 st 7 bt 2 md 0xff dp 150"));
                 Assert.Contains(Resources.Err3005, Click(form, "CommandButton3").Single());
                 form.Close();
 
-                form = Connect();
+                form = Ui.Connect();
                 Assert.Equal("150", Text(form, "DumpertextBox"));
                 form.Close();
 
-                form = Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
+                form = Ui.Connect(s => { s.equidValue = true; s.type = 21; s.id = 12345; });
                 var boxes = Click(form, "CommandButton3");
                 Assert.Contains(Resources.Message1001, boxes[0]);
                 Assert.Contains(Resources.Message1009, boxes[1]);
@@ -151,13 +136,13 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
-                Wheel(form, "NeutralKnob", -10);
+                var form = Ui.Connect();
+                Ui.Wheel(form, "NeutralKnob", -10);
                 Assert.Equal("-2.50", Text(form, "NeutralTextBox"));
                 Click(form, "CommandButton5");
                 form.Close();
 
-                form = Connect();
+                form = Ui.Connect();
                 Assert.Equal("-2.50", Text(form, "NeutralTextBox"));
                 Assert.Contains("offset -10 ", link.Lines[link.Lines.Count - 2]);
                 form.Close();
@@ -169,7 +154,7 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
+                var form = Ui.Connect();
                 int roots = 0;
                 var boxes = Ui.Answer(() => Ui.Get<Button>(form, "CommandButton4").PerformClick(), box =>
                 {
@@ -202,16 +187,16 @@ namespace S_Link.Tests
         {
             using (var link = new ServoLink())
             {
-                var form = Connect();
+                var form = Ui.Connect();
                 string file = Path.GetFullPath("set.ftb");
-                Wheel(form, "SpeedKnob", 0);
+                Ui.Wheel(form, "SpeedKnob", 0);
                 Ui.Get<UIToolbox.CheckGroupBox>(form, "SpeedGroupBox").Checked = true;
-                Wheel(form, "SpeedKnob", 47);
+                Ui.Wheel(form, "SpeedKnob", 47);
                 Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "SaveAllMenuItem").PerformClick(), box => Pick(box, Path.GetFullPath("set")));
                 Assert.Contains("SPEED = 48", File.ReadAllText(file));
                 Assert.EndsWith("set.ftb", form.Text);
 
-                Wheel(form, "SpeedKnob", -40);
+                Ui.Wheel(form, "SpeedKnob", -40);
                 Assert.Contains("speed 48 ", link.During(() => Ui.Answer(() =>
                     Ui.Get<ToolStripMenuItem>(form, "OpenMenuItem").PerformClick(), box => Pick(box, file))));
                 Assert.Equal("0.25", Text(form, "SpeedtextBox"));

@@ -82,6 +82,26 @@ namespace S_Link.Tests
         }
 
         /// <summary>
+        /// A main window connected to the servo stand-in through its Connect button.
+        /// </summary>
+        public static MainForm Connect(Action<Settings> setup = null)
+        {
+            var form = NewMainForm(setup);
+            form.FindUSBFunctions();
+            Assert.True(Get<Button>(form, "CommandButton1").Enabled);
+            Assert.Empty(Answer(() => Get<Button>(form, "CommandButton1").PerformClick()));
+            return form;
+        }
+
+        /// <summary>
+        /// Turns the wheel over a control by the given notches.
+        /// </summary>
+        public static void Wheel(Form form, string control, int steps)
+        {
+            Call(Get<Control>(form, control), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120 * steps));
+        }
+
+        /// <summary>
         /// Settings back to their defaults, then a main window built and shown as Program does.
         /// </summary>
         public static MainForm NewMainForm(Action<Settings> setup = null)
