@@ -81,7 +81,9 @@ namespace S_Link.Tests
                 if (!p.HasExited) p.Kill();
                 p.WaitForExit();
             }
+            string dir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = home;
+            Directory.Delete(dir, true);
         }
     }
 }
