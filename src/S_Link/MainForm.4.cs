@@ -400,21 +400,21 @@ namespace S_Link {
             } else {
                 StopMode = 1;
             }
-            SpeedControl = _filedata.Speed;
             // Setting Checked raises the CheckedChanged handler when the state changes. That
-            // handler overwrites SpeedControl with 0 or 1 and sends it, after the file value was
-            // assigned above. The same applies to SoftStartControl below.
+            // handler overwrites SpeedControl with 0 or 1 and sends it, so the file value is
+            // assigned after it. The same applies to SoftStartControl below.
             if (_filedata.SpeedOn == 0) {
                 SpeedGroupBox.Checked = false;
             } else {
                 SpeedGroupBox.Checked = true;
             }
-            SoftStartControl = _filedata.SoftStart;
+            SpeedControl = _filedata.Speed;
             if (_filedata.SoftOn == 0) {
                 SoftStartGroupBox.Checked = false;
             } else {
                 SoftStartGroupBox.Checked = true;
             }
+            SoftStartControl = _filedata.SoftStart;
         }
         private bool ConfirmExt(string filename) {
             if (filename.Length <= 4) {

@@ -197,6 +197,7 @@ namespace S_Link.Tests
                 Assert.EndsWith("set.ftb", form.Text);
 
                 Ui.Wheel(form, "SpeedKnob", -40);
+                Ui.Get<UIToolbox.CheckGroupBox>(form, "SpeedGroupBox").Checked = false;
                 Assert.Contains("speed 48 ", link.During(() => Ui.Answer(() =>
                     Ui.Get<ToolStripMenuItem>(form, "OpenMenuItem").PerformClick(), box => Pick(box, file))));
                 Assert.Equal("0.25", Text(form, "SpeedtextBox"));
