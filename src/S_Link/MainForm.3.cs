@@ -267,6 +267,16 @@ namespace S_Link
                     FindUSBFunctions();
                 }
             }
+            else
+            {
+                // 接続中に外された: ポートを閉じ、見つからない時の画面に戻してポーリングを続ける
+                StopPolling();
+                if (!GetSydazoCommPort())
+                {
+                    DisconnectServoComport();
+                    FindUSBFunctions();
+                }
+            }
         }
 
         /// <summary>

@@ -41,6 +41,16 @@ namespace S_Link.Tests
                 Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "ServoLed").State);
                 Assert.False(Ui.Get<Button>(form, "CommandButton5").Enabled);
                 Assert.True(Ui.Get<Button>(form, "CommandButton1").Enabled);
+
+                // The adapter unplugged while the servo is connected.
+                Click(form, "CommandButton1");
+                File.Delete("COM5");
+                Ui.Call(form, "WndProc", Message.Create(form.Handle, 0x0219, (IntPtr)0x8004, IntPtr.Zero));
+                ServoLink.Until(() => !Ui.Get<Button>(form, "CommandButton2").Enabled);
+                Assert.Equal(LBLed.LedState.Off, Ui.Get<LBLed>(form, "Ciu2Led").State);
+                Assert.False(Ui.Get<Button>(form, "CommandButton1").Enabled);
+                Assert.True(Ui.Get<UIToolbox.CheckGroupBox>(form, "EquIdGroupBox").Enabled);
+                MessageBoxClass.Viewend();
                 form.Close();
             }
         }
