@@ -731,7 +731,7 @@ namespace S_Link
 
         private void ChangeChannel()
         {
-            int tmpch = _ch;
+            int tmpch = getCh;
             ChForm chform = new ChForm();
             chform.SetEvent(this);
             chform._ch = getCh;
@@ -757,6 +757,7 @@ namespace S_Link
                 if (retcode < 0)
                 {
                     _ch = tmpch;
+                    getCh = tmpch;
 
                     string errormessage = S_Link.Properties.Resources.Err3007;
 
@@ -893,7 +894,7 @@ namespace S_Link
 
 
         /// <summary>
-        /// Maps between the channel text and the channel number. Numeric text up to 18 is shown
+        /// Maps between the channel text and the channel number. Numeric text below 18 is shown
         /// one-based and stored zero-based, so "01" gives 0. "DG1" and "DG2" map to 0x10 and 0x11.
         /// Any other text that is not a number gives 0.
         /// </summary>
@@ -905,7 +906,7 @@ namespace S_Link
                 try
                 {
                     getvalue = Convert.ToInt32(ChtextBox.Text);
-                    if (getvalue <= 0x12)
+                    if (getvalue < 0x12)
                     {
                         return (int)(getvalue - 1);
                     }
