@@ -268,8 +268,8 @@ namespace S_Link
             get { return this.NeutralOffsetCounter; }
             set
             {
-                // Accepts -127..128. The knob handler below clamps to -128..127.
-                if (value >= -127 && value <= 128)
+                // Accepts -128..127, the range the knob handler below clamps to.
+                if (value >= -128 && value <= 127)
                 {
                     this.NeutralOffsetCounter = value;
                     NeutralKnob.FirstValue = this.NeutralOffsetCounter;
@@ -343,14 +343,15 @@ namespace S_Link
             }
             set
             {
-                if (SoftStartGroupBox.Checked == false)
+                // When the group box is unchecked, or the value is 0 (off), the knob goes to its
+                // first position 0.
+                if (SoftStartGroupBox.Checked == false || value == 0)
                 {
                     SoftDelayKnob.Value = 0;
                 }
                 else
                 {
-                    // Values above Maximum+1 are ignored. When the group box is unchecked, the
-                    // knob is forced to 0 whatever value is passed.
+                    // Values above Maximum+1 are ignored.
                     if (value >= 0 && value <= (SoftDelayKnob.Maximum+1))
                     {
                         SoftDelayKnob.Value = value - 1;
