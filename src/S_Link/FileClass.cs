@@ -61,49 +61,48 @@ namespace S_Link
 
             try
             {
-                StreamReader sr = new StreamReader(Filename, Encoding.Default);
                 int status = 0;
-                // Returns -1 with no name, -2 when the UUID or #SYDAZO_PARAMETER header is not
-                // found, 1 on success. Any read or conversion error returns -1.
-                while (sr.Peek() != -1)
+                // The using block closes the reader on every path, an exception included.
+                using (StreamReader sr = new StreamReader(Filename, Encoding.Default))
                 {
-                    string buffer = sr.ReadLine();
-                    buffer = RemarkClear(buffer);
-
-                    if (buffer != "")
+                    // Returns -1 with no name, -2 when the UUID or #SYDAZO_PARAMETER header is not
+                    // found, 1 on success. Any read or conversion error returns -1.
+                    while (sr.Peek() != -1)
                     {
-                        string[] keys = GetKey(buffer);
-                        // 0 waits for the UUID, 1 waits for the section tag, 2 reads KEY = VALUE
-                        // pairs.
-                        switch (status)
+                        string buffer = sr.ReadLine();
+                        buffer = RemarkClear(buffer);
+
+                        if (buffer != "")
                         {
-                            case 0:
-                                if ((keys.Length == 1 ) && (keys[0].CompareTo(UUID) == 0) ) status++;
-                                break;
-                            case 1:
-                                if ((keys.Length == 1) && (keys[0].CompareTo("#SYDAZO_PARAMETER") == 0) ) status++;
-                                break;
-                            case 2:
-                                if (keys.Length == 1)
-                                {
-                                    // This break only leaves the switch, so lines after #END are
-                                    // still read and applied.
-                                    if (keys[0].CompareTo("#END") == 0) break;
-                                }
-                                else if (keys.Length == 2)
-                                {
-                                    // Lines with three or more tokens are skipped, as are single
-                                    // tokens other than #END.
-                                    SetKeyWordToBuffer(keys[0], keys[1]);
-                                }
-                                break;
+                            string[] keys = GetKey(buffer);
+                            // 0 waits for the UUID, 1 waits for the section tag, 2 reads KEY = VALUE
+                            // pairs.
+                            switch (status)
+                            {
+                                case 0:
+                                    if ((keys.Length == 1 ) && (keys[0].CompareTo(UUID) == 0) ) status++;
+                                    break;
+                                case 1:
+                                    if ((keys.Length == 1) && (keys[0].CompareTo("#SYDAZO_PARAMETER") == 0) ) status++;
+                                    break;
+                                case 2:
+                                    if (keys.Length == 1)
+                                    {
+                                        // #END moves on to status 3, so the lines after it are skipped.
+                                        if (keys[0].CompareTo("#END") == 0) status++;
+                                    }
+                                    else if (keys.Length == 2)
+                                    {
+                                        // Lines with three or more tokens are skipped, as are single
+                                        // tokens other than #END.
+                                        SetKeyWordToBuffer(keys[0], keys[1]);
+                                    }
+                                    break;
+                            }
                         }
                     }
+                    sr.Close();
                 }
-                // Skipped when an exception is thrown, so the reader stays open until it is
-                // collected.
-                sr.Close();
-                
                 // A header with no settings still counts as success, and the old values stay in
                 // place.
                 if (status < 2) return (-2);
@@ -237,36 +236,37 @@ namespace S_Link
             {
                 // Overwrites any existing file. The same Encoding.Default as LoadFile keeps a
                 // round trip consistent on one machine.
-                StreamWriter sw = new StreamWriter(Filename, false, Encoding.Default);
-
-                sw.WriteLine(UUID);
-                sw.WriteLine("//");
-                sw.WriteLine("// SYDAZO S-LINK PARAMETER   VER 1.000");
-                sw.WriteLine("//");
-                sw.WriteLine("");
-                sw.WriteLine("#SYDAZO_PARAMETER");
-                // "{0:00}" pads to at least two digits; for example 5 gives "05", and -3 gives
-                // "-03". Values still convert back with Convert.ToInt32.
-                sw.WriteLine("CHANNEL = " + string.Format("{0:00}", Channel));
-                sw.WriteLine("SERVO_TYPE = " + string.Format("{0:00}", ServoType));
-                // Padded to six digits; for example 42 gives "000042".
-                sw.WriteLine("SERVO_ID = " + string.Format("{0:000000}", EqidCode));
-                sw.WriteLine("DEATHBAND = " + string.Format("{0:00}", DeathBand));
-                sw.WriteLine("STRETCHER = " + string.Format("{0:00}", Stretcher));
-                sw.WriteLine("BOOST = " + string.Format("{0:00}", Boost));
-                sw.WriteLine("DUMPPINGGAIN = " + string.Format("{0:00}", DumppingGain));
-                sw.WriteLine("TRAVELAJUST1 = " + string.Format("{0:00}", TravelAjustL));
-                sw.WriteLine("TRAVELAJUST2 = " + string.Format("{0:00}", TravelAjustR));
-                sw.WriteLine("NEUTRALOFFSET = " + string.Format("{0:00}", NeutralOffset));
-                sw.WriteLine("SPEED = " + string.Format("{0:00}", Speed));
-                sw.WriteLine("SOFTSTART = " + string.Format("{0:00}", SoftStart));
-                sw.WriteLine("USERBIT = " + string.Format("{0:00}", UserBit));
-                sw.WriteLine("SPEEDON = " + string.Format("{0:00}", SpeedOn));
-                sw.WriteLine("SOFT = " + string.Format("{0:00}", SoftOn));
+                using (StreamWriter sw = new StreamWriter(Filename, false, Encoding.Default))
+                {
+                    sw.WriteLine(UUID);
+                    sw.WriteLine("//");
+                    sw.WriteLine("// SYDAZO S-LINK PARAMETER   VER 1.000");
+                    sw.WriteLine("//");
+                    sw.WriteLine("");
+                    sw.WriteLine("#SYDAZO_PARAMETER");
+                    // "{0:00}" pads to at least two digits; for example 5 gives "05", and -3 gives
+                    // "-03". Values still convert back with Convert.ToInt32.
+                    sw.WriteLine("CHANNEL = " + string.Format("{0:00}", Channel));
+                    sw.WriteLine("SERVO_TYPE = " + string.Format("{0:00}", ServoType));
+                    // Padded to six digits; for example 42 gives "000042".
+                    sw.WriteLine("SERVO_ID = " + string.Format("{0:000000}", EqidCode));
+                    sw.WriteLine("DEATHBAND = " + string.Format("{0:00}", DeathBand));
+                    sw.WriteLine("STRETCHER = " + string.Format("{0:00}", Stretcher));
+                    sw.WriteLine("BOOST = " + string.Format("{0:00}", Boost));
+                    sw.WriteLine("DUMPPINGGAIN = " + string.Format("{0:00}", DumppingGain));
+                    sw.WriteLine("TRAVELAJUST1 = " + string.Format("{0:00}", TravelAjustL));
+                    sw.WriteLine("TRAVELAJUST2 = " + string.Format("{0:00}", TravelAjustR));
+                    sw.WriteLine("NEUTRALOFFSET = " + string.Format("{0:00}", NeutralOffset));
+                    sw.WriteLine("SPEED = " + string.Format("{0:00}", Speed));
+                    sw.WriteLine("SOFTSTART = " + string.Format("{0:00}", SoftStart));
+                    sw.WriteLine("USERBIT = " + string.Format("{0:00}", UserBit));
+                    sw.WriteLine("SPEEDON = " + string.Format("{0:00}", SpeedOn));
+                    sw.WriteLine("SOFT = " + string.Format("{0:00}", SoftOn));
                 
-                sw.WriteLine("#END");
+                    sw.WriteLine("#END");
 
-                sw.Close();
+                    sw.Close();
+                }
 
             }
             catch
