@@ -592,9 +592,9 @@ namespace S_Link {
         #region First Process
         #region Version Dialog
         private void VersionDialog_Click(object sender, EventArgs e) {
-            VersionForm frm = new VersionForm();
-
-            frm.ShowDialog();
+            using (VersionForm frm = new VersionForm()) {
+                frm.ShowDialog();
+            }
         }
         #endregion
         #endregion

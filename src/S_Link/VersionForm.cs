@@ -184,6 +184,9 @@ namespace S_Link
                                                 uint cbSizeFileInfo,
                                                 uint uFlags);
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern bool DestroyIcon(IntPtr hIcon);
+
         private const uint SHGFI_ICON = 0x100; // get icon
         /// <summary>
         /// This is zero, so passing SHGFI_ICON alone already requests the large icon.
@@ -230,6 +233,11 @@ namespace S_Link
             }
             // Convert icon to bitmap type and show it in PictureBox.
             this.pictureBox1.Image = iconForm.ToBitmap();
+            // The icon handle from the shell is released once the bitmap holds a copy.
+            if (IconIntPtr != IntPtr.Zero)
+            {
+                DestroyIcon(shinfo.hIcon);
+            }
         }
 
         #endregion
