@@ -35,7 +35,7 @@ namespace USBSerial
     [StructLayout(LayoutKind.Explicit)]
     unsafe public struct SydazoReadRecord
     {
-        [FieldOffset(0)] public fixed byte buffer[20 - 1];
+        [FieldOffset(0)] public fixed byte buffer[20];
         [FieldOffset(0)]public byte _head;
         [FieldOffset(1)]public byte _ch;
         [FieldOffset(2)]private rec_equid _equid;
@@ -65,7 +65,7 @@ namespace USBSerial
         }
         public void clear()
         {
-            for (int i = 0; i < size() - 1; i++)
+            for (int i = 0; i < size(); i++)
                 buffer[i] = 0;
         }
         public int st { get { return (_strbt >> 4) & 0x0f; } }

@@ -41,7 +41,7 @@ namespace USBSerial
         }
         public void clear()
         {
-            for (int i = 0; i < size() - 1; i++)
+            for (int i = 0; i < size(); i++)
                 buffer[i] = 0;
         }
         

@@ -8,7 +8,7 @@ namespace USBSerial
     [StructLayout(LayoutKind.Explicit)]
     unsafe public struct SerialSlotData
     {
-        [FieldOffset(0)] public fixed byte buffer[12 - 1];
+        [FieldOffset(0)] public fixed byte buffer[12];
         [FieldOffset(0)]public byte _head;
         [FieldOffset(1)]public byte _byte1;
         [FieldOffset(2)]public byte _byte2;
@@ -27,7 +27,7 @@ namespace USBSerial
         }
         public void clear()
         {
-            for (int i = 0; i < size() - 1; i++)
+            for (int i = 0; i < size(); i++)
                 buffer[i] = 0;
         }
 
