@@ -12,7 +12,7 @@ namespace S_Link
     public partial class MainForm : Form
     {
         #region 終了処理
-        private void SpeedKnob_ValueChanged(object ValueChangedEventHandler)
+        private void SpeedKnob_ValueChanged(object sender)
         {
             // The counter is clamped to 1..255 so that it fits the one-byte speed field and is
             // never zero.
@@ -76,7 +76,7 @@ namespace S_Link
         /// <summary>
         /// The counter is clamped to 0..255 so that it fits the one-byte dead band field.
         /// </summary>
-        private void DeathBandknob_ValueChanged(object ValueChangedEventHandler)
+        private void DeathBandknob_ValueChanged(object sender)
         {
             if (DeathBandknob.MoveDirection > 0)
             {
@@ -121,7 +121,7 @@ namespace S_Link
         /// <summary>
         /// The counter is clamped to 0..255 so that it fits the one-byte damping field.
         /// </summary>
-        private void DumperKnob_ValueChanged(object ValueChangedEventHandler)
+        private void DumperKnob_ValueChanged(object sender)
         {
             if (DumperKnob.MoveDirection > 0)
             {
@@ -180,7 +180,7 @@ namespace S_Link
         }
 
 
-        private void BoosterKnob_ValueChanged(object ValueChangedEventHandler)
+        private void BoosterKnob_ValueChanged(object sender)
         {
             // The index 0..15 is what gets packed into the low nibble. The strings are for display
             // only.
@@ -206,7 +206,7 @@ namespace S_Link
 
         }
 
-        private void StretcherKnob_ValueChanged_1(object ValueChangedEventHandler)
+        private void StretcherKnob_ValueChanged_1(object sender)
         {
             // The index 0..15 is what gets packed into the high nibble. The strings are for
             // display only.

@@ -831,7 +831,7 @@ namespace S_Link
         {
         }
 
-        private void StretcherKnob_ValueChanged(Object ValueChangedEventHandler)
+        private void StretcherKnob_ValueChanged(Object sender)
         {
             StretcherTextBox.Text = Convert.ToString(StretcherKnob.Value);
             StretcherMeter.Level = StretcherKnob.Value;
@@ -925,7 +925,7 @@ namespace S_Link
         /// <summary>
         /// ニュートラルオフセットつまみ 変更処理
         /// </summary>
-        private void NeutralKnob_ValueChanged(Object ValueChangedEventHandler)
+        private void NeutralKnob_ValueChanged(Object sender)
         {
             if (NeutralKnob.MoveDirection > 0)
             {
@@ -1124,7 +1124,7 @@ namespace S_Link
         {
         }
 
-        private void TravelknobL_ValueChanged(Object ValueChangedEventHandler)
+        private void TravelknobL_ValueChanged(Object sender)
         {
             // The old value is kept so a turn that leaves the counter unchanged, for example when
             // it is already held at 255, sends nothing to the servo.
@@ -1195,7 +1195,7 @@ namespace S_Link
         {
         }
 
-        private void TravelknobR_ValueChanged(Object ValueChangedEventHandler)
+        private void TravelknobR_ValueChanged(Object sender)
         {
             int tempTravelAjustR = TravelAjustR;
             if (TravelknobR.MoveDirection > 0)
@@ -1433,7 +1433,7 @@ namespace S_Link
         #endregion
         #endregion
 
-        private void SoftDelayKnob_ValueChanged(object ValueChangedEventHandler)
+        private void SoftDelayKnob_ValueChanged(object sender)
         {
             // One label per knob position, 15 in all. A knob value outside 0..14 updates nothing
             // and sends nothing.
