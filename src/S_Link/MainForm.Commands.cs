@@ -114,7 +114,7 @@ namespace S_Link {
                 case SEND_PARAMETER.Speed:
                     // With the group box unchecked, 0 is sent whatever SpeedControl holds.
                     if (SpeedGroupBox.Checked == false) {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(0x00);
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = 0x00;
                     } else {
                         SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(SpeedControl);
                     }
@@ -125,10 +125,10 @@ namespace S_Link {
                         // the servo, and only the lower nibble carries soft start. For example,
                         // read 0x35 with SoftStartControl 4 gives 0x34; with the box unchecked it
                         // gives 0x30.
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0);
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0);
                     } else {
 
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0) | (SoftStartControl & (byte)0x0f));
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0) | (SoftStartControl & 0x0f));
                     }
                     break;
                 case SEND_PARAMETER.userbit:
@@ -166,16 +166,16 @@ namespace S_Link {
                     SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._offset = (byte)NeutralOffset;
 
                     if (SpeedGroupBox.Checked == false) {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(0x00);
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = 0x00;
                     } else {
                         SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(SpeedControl);
                     }
 
                     if (SoftStartGroupBox.Checked == false) {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0);
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0);
                     } else {
 
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0) | (SoftStartControl & (byte)0x0f));
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0) | (SoftStartControl & 0x0f));
                     }
                     SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._set = 0x00;
                     if (Reverse == 1) {
@@ -236,15 +236,15 @@ namespace S_Link {
             SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._tr2 = (byte)TravelAjustRight;
             SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._offset = (byte)NeutralOffset;
             if (SpeedGroupBox.Checked == false) {
-                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(0x00);
+                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = 0x00;
             } else {
                 SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._speed = (byte)(SpeedControl);
             }
 
             if (SoftStartGroupBox.Checked == false) {
-                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0);
+                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)(SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0);
             } else {
-                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & (byte)0xf0) | (SoftStartControl & (byte)0x0f));
+                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._dfqsoftstr = (byte)((SydazoCiu2._SydazoReadBufferTank._ReadBuffer._dfqsoftstr & 0xf0) | (SoftStartControl & 0x0f));
             }
             SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._set = 0x00;
             if (Reverse == 1) {

@@ -18,9 +18,9 @@ namespace S_Link
             // never zero.
             if (SpeedKnob.MoveDirection < 0)
             {
-                if (SpeedCounter - (int)SpeedKnob.MoveDistance > 1)
+                if (SpeedCounter - SpeedKnob.MoveDistance > 1)
                 {
-                    SpeedCounter -= (int)SpeedKnob.MoveDistance;
+                    SpeedCounter -= SpeedKnob.MoveDistance;
                 }
                 else
                 {
@@ -29,9 +29,9 @@ namespace S_Link
             }
             else if (SpeedKnob.MoveDirection > 0)
             {
-                if (SpeedCounter + (int)SpeedKnob.MoveDistance < 255)
+                if (SpeedCounter + SpeedKnob.MoveDistance < 255)
                 {
-                    SpeedCounter += (int)SpeedKnob.MoveDistance;
+                    SpeedCounter += SpeedKnob.MoveDistance;
                 }
                 else
                 {
@@ -55,7 +55,7 @@ namespace S_Link
             {
                 // The display shows 12 divided by the counter, e.g. 48 gives 0.25 and 255 gives
                 // 0.0471. A counter of zero shows 12.0, which avoids a division by zero.
-                SpeedtextBox.Text = String.Format("{0:0.0###}", 12.0 / (double)SpeedCounter);
+                SpeedtextBox.Text = String.Format("{0:0.0###}", 12.0 / SpeedCounter);
             }
             else
             {
@@ -80,9 +80,9 @@ namespace S_Link
         {
             if (DeathBandknob.MoveDirection > 0)
             {
-                if (DeathBandCounter + (int)DeathBandknob.MoveDistance < 255)
+                if (DeathBandCounter + DeathBandknob.MoveDistance < 255)
                 {
-                    DeathBandCounter += (int)DeathBandknob.MoveDistance;
+                    DeathBandCounter += DeathBandknob.MoveDistance;
                 }
                 else
                 {
@@ -91,9 +91,9 @@ namespace S_Link
             }
             else if (DeathBandknob.MoveDirection < 0)
             {
-                if (DeathBandCounter - (int)DeathBandknob.MoveDistance > 0)
+                if (DeathBandCounter - DeathBandknob.MoveDistance > 0)
                 {
-                    DeathBandCounter -= (int)DeathBandknob.MoveDistance;
+                    DeathBandCounter -= DeathBandknob.MoveDistance;
                 }
                 else
                 {
@@ -125,9 +125,9 @@ namespace S_Link
         {
             if (DumperKnob.MoveDirection > 0)
             {
-                if (DumperCounter + (int)DumperKnob.MoveDistance < 255)
+                if (DumperCounter + DumperKnob.MoveDistance < 255)
                 {
-                    DumperCounter += (int)DumperKnob.MoveDistance;
+                    DumperCounter += DumperKnob.MoveDistance;
                 }
                 else
                 {
@@ -137,9 +137,9 @@ namespace S_Link
             }
             else if (DumperKnob.MoveDirection < 0)
             {
-                if (DumperCounter - (int)DumperKnob.MoveDistance > 0)
+                if (DumperCounter - DumperKnob.MoveDistance > 0)
                 {
-                    DumperCounter -= (int)DumperKnob.MoveDistance;
+                    DumperCounter -= DumperKnob.MoveDistance;
                 }
                 else
                 {
@@ -589,7 +589,7 @@ namespace S_Link
             // box handlers enforce.
             ServoTypetextBox.Text = String.Format("{0:000}", SydazoCiu2._SydazoReadBufferTank._ReadBuffer.type);
             equidtextbox.Text = String.Format("{0:00000}", SydazoCiu2._SydazoReadBufferTank._ReadBuffer.serial);
-            SydazoCiu2.equid_number.ch = (byte)SydazoCiu2._SydazoReadBufferTank._ReadBuffer._ch;
+            SydazoCiu2.equid_number.ch = SydazoCiu2._SydazoReadBufferTank._ReadBuffer._ch;
             SydazoCiu2.equid_number.type = SydazoCiu2._SydazoReadBufferTank._ReadBuffer.type;
             SydazoCiu2.equid_number.serial = SydazoCiu2._SydazoReadBufferTank._ReadBuffer.serial;
         }
@@ -908,7 +908,7 @@ namespace S_Link
                     getvalue = Convert.ToInt32(ChtextBox.Text);
                     if (getvalue < 0x12)
                     {
-                        return (int)(getvalue - 1);
+                        return getvalue - 1;
                     }
                     else
                     {
@@ -947,7 +947,7 @@ namespace S_Link
                 }
                 else if (value < 0x12)
                 {
-                    ChtextBox.Text = String.Format("{0:00}", (int)(value + 1));
+                    ChtextBox.Text = String.Format("{0:00}", value + 1);
                 }
                 else
                 {
@@ -1039,7 +1039,7 @@ namespace S_Link
             }
             catch
             {
-                value = (int)0;
+                value = 0;
             }
 
 
@@ -1099,7 +1099,7 @@ namespace S_Link
                     }
                     catch
                     {
-                        returnvalue = (int)0;
+                        returnvalue = 0;
                     }
 
                     // Enter pads the value in place and selects all of it, so the next digit typed

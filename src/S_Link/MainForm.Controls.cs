@@ -1020,7 +1020,7 @@ namespace S_Link
             // this guard that write would feed back into ServoUpDown.
             if (TrackBarReEntry == true)
                 return;
-            ServoUpDown.Value = (int)(ServoTrackBar.Value + 1520);
+            ServoUpDown.Value = ServoTrackBar.Value + 1520;
         }
         /// <summary>
         /// トラックバー クリック後、リリース
@@ -1077,14 +1077,14 @@ namespace S_Link
             }
             // Same pulse-to-word mapping as on mouse-up (1520 sends 1024). The offset is cast
             // through int, so below 1520 it stays negative before 1024 is added.
-            RSSendPosition((uint)((int)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024));
+            RSSendPosition((uint)((int)(((updownvalue / 0.3125) - 4864) / 2) + 1024));
             TrackBarReEntry = false;
         }
 
         private void SendNowPosition()
         {
             double updownvalue = (double)ServoUpDown.Value;
-            RSSendPosition((uint)((int)((((double)updownvalue / 0.3125) - 4864) / 2) + 1024));
+            RSSendPosition((uint)((int)(((updownvalue / 0.3125) - 4864) / 2) + 1024));
         }
         #endregion
 
