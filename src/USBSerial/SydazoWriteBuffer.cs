@@ -39,7 +39,7 @@ namespace USBSerial
         {
             // Packs type, high and low into 24 bits. type 0x01, high 0x12 and low 0x34 give
             // 0x011234.
-            return (uint)_equid.low | (uint)((uint)_equid.high << 8) | (uint)((uint)_equid.type << 16);
+            return (uint)_equid.low | ((uint)_equid.high << 8) | ((uint)_equid.type << 16);
         }
         /// <summary>
         /// Inverse of equid(). Bits above the low 24 are dropped.

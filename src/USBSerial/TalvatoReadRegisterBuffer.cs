@@ -73,7 +73,7 @@ namespace USBSerial
             {
                 fixed (byte* p = this.buffer)
                 {
-                    p[i] = (byte)0;
+                    p[i] = 0;
                 }
             }
         }

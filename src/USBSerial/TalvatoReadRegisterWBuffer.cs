@@ -55,7 +55,7 @@ namespace USBSerial
             {
                 fixed (byte* p = this.buffer)
                 {
-                    p[i] = (byte)0;
+                    p[i] = 0;
                 }
             }
         }
@@ -65,7 +65,7 @@ namespace USBSerial
         /// </summary>
         public uint equid()
         {
-            return ((uint)(this._equid.low | (uint)(this._equid.high << 8)) | (uint)(this._equid.type << 0x10));
+            return (this._equid.low | (uint)(this._equid.high << 8)) | (uint)(this._equid.type << 0x10);
         }
         public uint gequid
         {
