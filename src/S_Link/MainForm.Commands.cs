@@ -149,9 +149,9 @@ namespace S_Link {
                         SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._set |= 0x01;
                     }
                     if (Alarm == 1) {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0xa0;
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT | ComPorts.CMD_ALARM;
                     } else {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0x20;
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT;
                     }
                     break;
                 // Fills every field with the same rules as the single cases above. Keep this
@@ -191,9 +191,9 @@ namespace S_Link {
                         SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._set |= 0x01;
                     }
                     if (Alarm == 1) {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0xa0;
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT | ComPorts.CMD_ALARM;
                     } else {
-                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0x20;
+                        SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT;
                     }
                     break;
                 default:
@@ -260,9 +260,9 @@ namespace S_Link {
                 SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._set |= 0x01;
             }
             if (Alarm == 1) {
-                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0xa0;
+                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT | ComPorts.CMD_ALARM;
             } else {
-                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = 0x20;
+                SydazoCiu2._SydazoWriteBufferTank._WriteBuffer._cmd = ComPorts.CMD_USERBIT;
             }
         }
         #endregion

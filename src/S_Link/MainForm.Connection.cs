@@ -885,9 +885,9 @@ namespace S_Link
             // With the alarm on, the command byte is 0xA0 (0x20 with bit 0x80 added); with it off,
             // it is 0x20.
             if (Alarm == 1)
-                buffer._WriteBuffer._cmd = 0xA0;
+                buffer._WriteBuffer._cmd = USBSerial.ComPorts.CMD_USERBIT | USBSerial.ComPorts.CMD_ALARM;
             else
-                buffer._WriteBuffer._cmd = 0x20;
+                buffer._WriteBuffer._cmd = USBSerial.ComPorts.CMD_USERBIT;
         }
 
 

@@ -82,7 +82,7 @@ namespace USBSerial
         /// <summary>
         /// Returns 0 or 0x80, not 0 or 1, so test it against nonzero.
         /// </summary>
-        public int alarm { get { return _cmd & 0x80; } }
+        public int alarm { get { return _cmd & ComPorts.CMD_ALARM; } }
         public byte type { get { return _equid.type; } }
         /// <summary>
         /// Swaps the stored bytes so that high becomes the upper byte. On a little-endian machine,
