@@ -200,8 +200,7 @@ namespace S_Link
             // '.' and ':' split too, so "CHANNEL = 1.5" gives three tokens, and the line is
             // dropped.
             char[] sc = { ' ', ',', '.', ':', '\t', '=' };
-            string[] keywords = buffer.Split(sc, StringSplitOptions.RemoveEmptyEntries);
-            return (keywords);
+            return buffer.Split(sc, StringSplitOptions.RemoveEmptyEntries);
         }
 
         //------------------

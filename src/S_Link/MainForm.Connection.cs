@@ -759,9 +759,7 @@ namespace S_Link
                     _ch = tmpch;
                     getCh = tmpch;
 
-                    string errormessage = S_Link.Properties.Resources.Err3007;
-
-                    MessageBox.Show(errormessage, S_Link.Properties.Resources.ErrTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(S_Link.Properties.Resources.Err3007, S_Link.Properties.Resources.ErrTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {

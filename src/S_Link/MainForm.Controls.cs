@@ -10,9 +10,9 @@ namespace S_Link
         /// <summary>
         /// The starting values match the reset defaults: speed 1, and travel 128, which is 100%.
         /// </summary>
-        private int SpeedCounter = 1;  //main
-        private int TravelAjustR = 128; //main
-        private int TravelAjustL = 128; //main
+        private int SpeedCounter = 1;
+        private int TravelAjustR = 128;
+        private int TravelAjustL = 128;
         private int NeutralOffsetCounter;
         private int DeathBandCounter;
         private int DumperCounter;
