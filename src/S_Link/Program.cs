@@ -16,11 +16,11 @@ namespace S_Link
 
             // Cleared at once so only the launch that follows a restart skips the single-copy
             // check, the splash and the adapter warning.
-            bool NsRestart = S_Link.Properties.Settings.Default.ReStart;
+            bool IsRestart = S_Link.Properties.Settings.Default.ReStart;
             S_Link.Properties.Settings.Default.ReStart = false;
 
             // Start Duplexation Check
-            if ( ( NsRestart == false) && (System.Diagnostics.Process.GetProcessesByName(
+            if ( ( IsRestart == false) && (System.Diagnostics.Process.GetProcessesByName(
                 System.Diagnostics.Process.GetCurrentProcess().ProcessName).Length > 1))
             {
                 // すでに起動している場合は終了
@@ -30,7 +30,7 @@ namespace S_Link
             }
 
 
-            if (NsRestart == false)
+            if (IsRestart == false)
             {
                 SplashForm.ShowSplash(null);
                 // Keeps the splash visible for 1.5 s before the main form is built.
@@ -41,7 +41,7 @@ namespace S_Link
             MainForm f = new MainForm();
 
             f.Show();
-            if (NsRestart == false)
+            if (IsRestart == false)
             {
                 SplashForm.CloseSplash();
             }
@@ -52,7 +52,7 @@ namespace S_Link
             // Find Sydazo USB
             if (f.GetSydazoCommPort() == false)
             {
-                if (NsRestart == false)
+                if (IsRestart == false)
                 {
                     // Polling starts before the modal message box so the adapter can still be
                     // detected while the box is open.
