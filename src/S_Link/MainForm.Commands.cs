@@ -388,7 +388,7 @@ namespace S_Link {
             } else {
                 Reverse = 0;
             }
-            if ((_filedata.UserBit & 0x40) > 9) {
+            if ((_filedata.UserBit & 0x40) > 0) {
                 BoosterLow = 1;
             } else {
                 BoosterLow = 0;
