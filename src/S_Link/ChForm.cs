@@ -373,11 +373,11 @@ namespace S_Link
             switch (GetbuttonArrayIndex(sender, this.CommandButtons))
             {
                 case 0://[OK]ボタン：Save the settings
-                    OkButton();
+                    OkButtonPressed();
                     break;	//決定
 
                 case 1://[Cancel]ボタン：discard the settings
-                    CancelButton();
+                    CancelButtonPressed();
                     break;	//取り消し
                 default:
                     break;
@@ -401,7 +401,7 @@ namespace S_Link
         /// <summary>
         /// 決定ボタンが押された時の処理
         /// </summary>
-        private void OkButton()
+        private void OkButtonPressed()
         {
             // Converted from the combo text through getCh. For example, "05" gives 4, "DG2" gives
             // 17 and "40" gives 40.
@@ -414,7 +414,7 @@ namespace S_Link
         /// <summary>
         /// 取り消しボタンが押された時の処理
         /// </summary>
-        private void CancelButton()
+        private void CancelButtonPressed()
         {
             // -1 tells the main window that the selection is unchanged.
             _mainForm._ch = -1;  // 選択不変

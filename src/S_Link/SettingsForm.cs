@@ -53,11 +53,11 @@ namespace S_Link
             switch (this.GetbuttonArrayIndex(sender, this.CommandButtons))
             {
                 case 0:
-                    this.OkButton();
+                    this.OkButtonPressed();
                     break;
 
                 case 1:
-                    this.CancelButton();
+                    this.CancelButtonPressed();
                     break;
             }
         }
@@ -74,7 +74,7 @@ namespace S_Link
             return -1;
         }
 
-        private void OkButton()
+        private void OkButtonPressed()
         {
             // Settings are saved before the main form is updated. Save keeps them for later runs
             // of the program.
@@ -86,7 +86,7 @@ namespace S_Link
             this.Close();
         }
 
-        private void CancelButton()
+        private void CancelButtonPressed()
         {
             this.Close();
         }
