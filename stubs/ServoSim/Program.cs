@@ -18,7 +18,7 @@ namespace ServoSim
         // Factory parameters in read-record order, offsets 5..14: dead band, stretcher/boost,
         // max duty 1/2, damping, travel L, travel R, neutral offset, speed, dfq/soft start, user bits.
         static readonly byte[] Factory = { 16, 0x72, 0xFF, 144, 128, 128, 0, 0, 0x00, 0x00 };
-        const int P = 5, PN = 10;
+        const int ParamOffset = 5, ParamCount = 10;
 
         static byte type = 21, version = 0x12, ch = 0;
         static ushort serial = 12345;
@@ -104,7 +104,7 @@ namespace ServoSim
             {
                 case ComPorts.HEAD_SBUS:
                     int v;
-                    if (ch < 16)
+                    if (ch < ComPorts.CH_DG1)
                     {
                         v = 0;
                         for (int b = 0; b < 11; b++)
@@ -154,15 +154,15 @@ namespace ServoSim
             {
                 case ComPorts.HEAD_PARAMETER:
                 case ComPorts.HEAD_WRITE:
-                    Array.Copy(f, P, live, 0, PN - 1);
+                    Array.Copy(f, ParamOffset, live, 0, ParamCount - 1);
                     if ((f[15] & ComPorts.CMD_USERBIT) != 0)
                     {
-                        live[PN - 1] = f[P + PN - 1];
+                        live[ParamCount - 1] = f[ParamOffset + ParamCount - 1];
                         liveAlarm = (f[15] & ComPorts.CMD_ALARM) != 0;
                     }
                     if (f[0] == ComPorts.HEAD_WRITE)
                     {
-                        Array.Copy(live, stored, PN);
+                        Array.Copy(live, stored, ParamCount);
                         storedAlarm = liveAlarm;
                     }
                     Log("{0} {1}", f[0] == ComPorts.HEAD_WRITE ? "write memory" : "parameter",
@@ -189,7 +189,7 @@ namespace ServoSim
             r[2] = type;
             r[3] = (byte)(serial >> 8);
             r[4] = (byte)serial;
-            Array.Copy(stored, 0, r, P, PN);
+            Array.Copy(stored, 0, r, ParamOffset, ParamCount);
             r[15] = (byte)(storedAlarm ? ComPorts.CMD_ALARM : 0);
             int minutes = (int)(DateTime.Now - start).TotalMinutes;
             r[17] = (byte)(minutes >> 8);                 // running time
@@ -228,7 +228,7 @@ namespace ServoSim
 
         static string ChName(int c)
         {
-            return c < 16 ? "CH" + (c + 1) : c < 18 ? "DG" + (c - 15) : "ch " + c;
+            return c < ComPorts.CH_DG1 ? "CH" + (c + 1) : c < 18 ? "DG" + (c - 15) : "ch " + c;
         }
 
         static void Log(string format, params object[] args)
